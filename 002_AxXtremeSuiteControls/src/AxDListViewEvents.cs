@@ -1,0 +1,25 @@
+using Microsoft.Win32;
+using System.Windows.Forms;
+
+namespace AxXtremeSuiteControls
+{
+    /// <summary>
+    /// Each handler takes the list view as sender and a per-event argument class, so subscribers
+    /// must match this exact signature rather than the Windows Forms KeyPressEventHandler.
+    /// </summary>
+    public delegate void _DListViewEvents_KeyPressEventHandler(object sender, _DListViewEvents_KeyPressEvent e);
+    public delegate void _DListViewEvents_KeyUpEventHandler(object sender, _DListViewEvents_KeyUpEvent e);
+    public delegate void _DListViewEvents_MouseDownEventHandler(object sender, _DListViewEvents_MouseDownEvent e);
+    public delegate void _DListViewEvents_MouseMoveEventHandler(object sender, _DListViewEvents_MouseMoveEvent e);
+    public delegate void _DListViewEvents_MouseUpEventHandler(object sender, _DListViewEvents_MouseUpEvent e);
+    /// <summary>
+    /// The OLE handlers cover one drag session, from start through set data, feedback and drag over
+    /// to drop and completion, so state kept across them must outlive a single call.
+    /// </summary>
+    public delegate void _DListViewEvents_OLECompleteDragEventHandler(object sender, _DListViewEvents_OLECompleteDragEvent e);
+    public delegate void _DListViewEvents_OLEDragDropEventHandler(object sender, _DListViewEvents_OLEDragDropEvent e);
+    public delegate void _DListViewEvents_OLEDragOverEventHandler(object sender, _DListViewEvents_OLEDragOverEvent e);
+    public delegate void _DListViewEvents_OLEGiveFeedbackEventHandler(object sender, _DListViewEvents_OLEGiveFeedbackEvent e);
+    public delegate void _DListViewEvents_OLESetDataEventHandler(object sender, _DListViewEvents_OLESetDataEvent e);
+    public delegate void _DListViewEvents_OLEStartDragEventHandler(object sender, _DListViewEvents_OLEStartDragEvent e);
+}

@@ -1,0 +1,12 @@
+using Microsoft.Win32;
+using System.Windows.Forms;
+
+namespace AxXtremeSuiteControls
+{
+    /// <summary>
+    /// Slider handlers cover only mouse down, move and up; no keyboard handlers are declared.
+    /// </summary>
+    public delegate void _DSliderEvents_MouseDownEventHandler(object sender, _DSliderEvents_MouseDownEvent e);
+    public delegate void _DSliderEvents_MouseMoveEventHandler(object sender, _DSliderEvents_MouseMoveEvent e);
+    public delegate void _DSliderEvents_MouseUpEventHandler(object sender, _DSliderEvents_MouseUpEvent e);
+}

@@ -1,0 +1,11 @@
+using Microsoft.Win32;
+using System.Windows.Forms;
+
+namespace AxXtremeSuiteControls
+{
+    /// <summary>
+    /// The tray icon exposes only mouse down and up, with no move handler.
+    /// </summary>
+    public delegate void _DTrayIconEvents_MouseDownEventHandler(object sender, _DTrayIconEvents_MouseDownEvent e);
+    public delegate void _DTrayIconEvents_MouseUpEventHandler(object sender, _DTrayIconEvents_MouseUpEvent e);
+}
