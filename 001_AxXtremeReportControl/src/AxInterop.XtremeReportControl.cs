@@ -5,6 +5,42 @@ namespace AxXtremeReportControl
     using System.Runtime.InteropServices;
     
     /// <summary>
+    /// Windows Forms host of the field chooser control; the control's selection changes reach
+    /// SelectionChanged through the event sink below.
+    /// </summary>
+    public class AxFieldChooser : System.Windows.Forms.AxHost
+    {
+        private AxFieldChooserEventMulticaster eventMulticaster;
+        private AxHost.ConnectionPointCookie cookie;
+
+        public AxFieldChooser()
+            : base(typeof(XtremeReportControl.FieldChooserClass).GUID.ToString())
+        {
+        }
+
+        public event EventHandler SelectionChanged;
+
+        internal void RaiseOnSelectionChanged(object sender, System.EventArgs e)
+        {
+            if (this.SelectionChanged != null)
+            {
+                this.SelectionChanged(sender, e);
+            }
+        }
+
+        protected override void CreateSink()
+        {
+            this.eventMulticaster = new AxFieldChooserEventMulticaster(this);
+            this.cookie = new AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(XtremeReportControl._DFieldChooserEvents));
+        }
+
+        protected override void DetachSink()
+        {
+            this.cookie.Disconnect();
+        }
+    }
+
+    /// <summary>
     /// COM sees only the implemented event interface, since no class interface is generated.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
