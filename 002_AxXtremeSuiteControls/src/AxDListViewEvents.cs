@@ -22,4 +22,83 @@ namespace AxXtremeSuiteControls
     public delegate void _DListViewEvents_OLEGiveFeedbackEventHandler(object sender, _DListViewEvents_OLEGiveFeedbackEvent e);
     public delegate void _DListViewEvents_OLESetDataEventHandler(object sender, _DListViewEvents_OLESetDataEvent e);
     public delegate void _DListViewEvents_OLEStartDragEventHandler(object sender, _DListViewEvents_OLEStartDragEvent e);
+
+    public class _DListViewEvents_KeyPressEvent
+    {
+        public short keyAscii;
+    }
+
+    public class _DListViewEvents_KeyUpEvent
+    {
+        public short keyCode;
+        public short shift;
+    }
+
+    public class _DListViewEvents_MouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DListViewEvents_MouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DListViewEvents_MouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DListViewEvents_OLECompleteDragEvent
+    {
+        public int effect;
+    }
+
+    public class _DListViewEvents_OLEDragDropEvent
+    {
+        public object data;
+        public int effect;
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DListViewEvents_OLEDragOverEvent
+    {
+        public object data;
+        public int effect;
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+        public short state;
+    }
+
+    public class _DListViewEvents_OLEGiveFeedbackEvent
+    {
+        public int effect;
+        public bool defaultCursors;
+    }
+
+    public class _DListViewEvents_OLESetDataEvent
+    {
+        public object data;
+        public short dataFormat;
+    }
+
+    public class _DListViewEvents_OLEStartDragEvent
+    {
+        public object data;
+        public int allowedEffects;
+    }
 }

@@ -16,4 +16,39 @@ namespace AxXtremeSuiteControls
     /// both may run twice.
     /// </summary>
     public delegate void _DMonthCalendarEvents_SelChangeEventHandler(object sender, _DMonthCalendarEvents_SelChangeEvent e);
+
+    public class _DMonthCalendarEvents_DateClickEvent
+    {
+        public System.DateTime dateClicked;
+    }
+
+    public class _DMonthCalendarEvents_MouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DMonthCalendarEvents_MouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DMonthCalendarEvents_MouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DMonthCalendarEvents_SelChangeEvent
+    {
+        public System.DateTime startDate;
+        public System.DateTime endDate;
+    }
 }

@@ -7,4 +7,9 @@ namespace AxXtremeSuiteControls
     /// The pop-up exposes only item clicks through a typed handler.
     /// </summary>
     public delegate void _DPopupControlEvents_ItemClickEventHandler(object sender, _DPopupControlEvents_ItemClickEvent e);
+
+    public class _DPopupControlEvents_ItemClickEvent
+    {
+        public object item;
+    }
 }

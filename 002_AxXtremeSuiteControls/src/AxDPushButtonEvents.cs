@@ -19,4 +19,66 @@ namespace AxXtremeSuiteControls
     /// </summary>
     public delegate void _DPushButtonEvents_OLEDragDropEventHandler(object sender, _DPushButtonEvents_OLEDragDropEvent e);
     public delegate void _DPushButtonEvents_OLEDragOverEventHandler(object sender, _DPushButtonEvents_OLEDragOverEvent e);
+
+    public class _DPushButtonEvents_KeyDownEvent
+    {
+        public short keyCode;
+        public short shift;
+    }
+
+    public class _DPushButtonEvents_KeyPressEvent
+    {
+        public short keyAscii;
+    }
+
+    public class _DPushButtonEvents_KeyUpEvent
+    {
+        public short keyCode;
+        public short shift;
+    }
+
+    public class _DPushButtonEvents_MouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DPushButtonEvents_MouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DPushButtonEvents_MouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DPushButtonEvents_OLEDragDropEvent
+    {
+        public object data;
+        public int effect;
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DPushButtonEvents_OLEDragOverEvent
+    {
+        public object data;
+        public int effect;
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+        public short state;
+    }
 }

@@ -18,4 +18,66 @@ namespace AxXtremeSuiteControls
     /// </summary>
     public delegate void _DRadioButtonEvents_OLEDragDropEventHandler(object sender, _DRadioButtonEvents_OLEDragDropEvent e);
     public delegate void _DRadioButtonEvents_OLEDragOverEventHandler(object sender, _DRadioButtonEvents_OLEDragOverEvent e);
+
+    public class _DRadioButtonEvents_KeyDownEvent
+    {
+        public short keyCode;
+        public short shift;
+    }
+
+    public class _DRadioButtonEvents_KeyPressEvent
+    {
+        public short keyAscii;
+    }
+
+    public class _DRadioButtonEvents_KeyUpEvent
+    {
+        public short keyCode;
+        public short shift;
+    }
+
+    public class _DRadioButtonEvents_MouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DRadioButtonEvents_MouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DRadioButtonEvents_MouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DRadioButtonEvents_OLEDragDropEvent
+    {
+        public object data;
+        public int effect;
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DRadioButtonEvents_OLEDragOverEvent
+    {
+        public object data;
+        public int effect;
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+        public short state;
+    }
 }

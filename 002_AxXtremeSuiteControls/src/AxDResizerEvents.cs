@@ -14,4 +14,37 @@ namespace AxXtremeSuiteControls
     /// Wheel input has its own argument class apart from the other mouse events.
     /// </summary>
     public delegate void _DResizerEvents_MouseWheelEventHandler(object sender, _DResizerEvents_MouseWheelEvent e);
+
+    public class _DResizerEvents_MouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DResizerEvents_MouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DResizerEvents_MouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DResizerEvents_MouseWheelEvent
+    {
+        public short button;
+        public short shift;
+        public short delta;
+        public int x;
+        public int y;
+    }
 }

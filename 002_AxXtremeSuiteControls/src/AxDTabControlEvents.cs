@@ -21,4 +21,62 @@ namespace AxXtremeSuiteControls
     public delegate void _DTabControlEvents_OLEDragDropEventHandler(object sender, _DTabControlEvents_OLEDragDropEvent e);
     public delegate void _DTabControlEvents_OLEDragOverEventHandler(object sender, _DTabControlEvents_OLEDragOverEvent e);
     public delegate void _DTabControlEvents_SelectedChangedEventHandler(object sender, _DTabControlEvents_SelectedChangedEvent e);
+
+    public class _DTabControlEvents_BeforeItemClickEvent
+    {
+        public object item;
+        public bool cancel;
+    }
+
+    public class _DTabControlEvents_ItemOrderChangedEvent
+    {
+        public object item;
+    }
+
+    public class _DTabControlEvents_MouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DTabControlEvents_MouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DTabControlEvents_NavigateButtonClickEvent
+    {
+        public int id;
+    }
+
+    public class _DTabControlEvents_OLEDragDropEvent
+    {
+        public object data;
+        public int effect;
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DTabControlEvents_OLEDragOverEvent
+    {
+        public object data;
+        public int effect;
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+        public short state;
+    }
+
+    public class _DTabControlEvents_SelectedChangedEvent
+    {
+        public object item;
+    }
 }

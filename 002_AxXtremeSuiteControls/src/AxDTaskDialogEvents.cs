@@ -16,4 +16,36 @@ namespace AxXtremeSuiteControls
     /// </summary>
     public delegate void _DTaskDialogEvents_TimerEventHandler(object sender, _DTaskDialogEvents_TimerEvent e);
     public delegate void _DTaskDialogEvents_VerificationClickedEventHandler(object sender, _DTaskDialogEvents_VerificationClickedEvent e);
+
+    public class _DTaskDialogEvents_ButtonClickedEvent
+    {
+        public int id;
+        public bool cancelClose;
+    }
+
+    public class _DTaskDialogEvents_ExpandButtonClickedEvent
+    {
+        public bool expanded;
+    }
+
+    public class _DTaskDialogEvents_HyperlinkClickedEvent
+    {
+        public string url;
+    }
+
+    public class _DTaskDialogEvents_RadioButtonClickedEvent
+    {
+        public int id;
+    }
+
+    public class _DTaskDialogEvents_TimerEvent
+    {
+        public int milliseconds;
+        public bool reset;
+    }
+
+    public class _DTaskDialogEvents_VerificationClickedEvent
+    {
+        public bool isChecked;
+    }
 }

@@ -37,4 +37,122 @@ namespace AxXtremeSuiteControls
     public delegate void _DTreeViewEvents_OLEGiveFeedbackEventHandler(object sender, _DTreeViewEvents_OLEGiveFeedbackEvent e);
     public delegate void _DTreeViewEvents_OLESetDataEventHandler(object sender, _DTreeViewEvents_OLESetDataEvent e);
     public delegate void _DTreeViewEvents_OLEStartDragEventHandler(object sender, _DTreeViewEvents_OLEStartDragEvent e);
+
+    public class _DTreeViewEvents_AfterLabelEditEvent
+    {
+        public object node;
+        public string newString;
+        public bool cancel;
+    }
+
+    public class _DTreeViewEvents_BeforeLabelEditEvent
+    {
+        public object node;
+        public bool cancel;
+    }
+
+    public class _DTreeViewEvents_CollapseEvent
+    {
+        public object node;
+    }
+
+    public class _DTreeViewEvents_ExpandEvent
+    {
+        public object node;
+    }
+
+    public class _DTreeViewEvents_KeyDownEvent
+    {
+        public short keyCode;
+        public short shift;
+    }
+
+    public class _DTreeViewEvents_KeyPressEvent
+    {
+        public short keyAscii;
+    }
+
+    public class _DTreeViewEvents_KeyUpEvent
+    {
+        public short keyCode;
+        public short shift;
+    }
+
+    public class _DTreeViewEvents_MouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DTreeViewEvents_MouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DTreeViewEvents_MouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DTreeViewEvents_NodeCheckEvent
+    {
+        public object node;
+    }
+
+    public class _DTreeViewEvents_NodeClickEvent
+    {
+        public object node;
+    }
+
+    public class _DTreeViewEvents_OLECompleteDragEvent
+    {
+        public int effect;
+    }
+
+    public class _DTreeViewEvents_OLEDragDropEvent
+    {
+        public object data;
+        public int effect;
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DTreeViewEvents_OLEDragOverEvent
+    {
+        public object data;
+        public int effect;
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+        public short state;
+    }
+
+    public class _DTreeViewEvents_OLEGiveFeedbackEvent
+    {
+        public int effect;
+        public bool defaultCursors;
+    }
+
+    public class _DTreeViewEvents_OLESetDataEvent
+    {
+        public object data;
+        public short dataFormat;
+    }
+
+    public class _DTreeViewEvents_OLEStartDragEvent
+    {
+        public object data;
+        public int allowedEffects;
+    }
 }

@@ -34,4 +34,105 @@ namespace AxXtremeSuiteControls
     public delegate void _DWebBrowserEvents_WindowSetResizableEventHandler(object sender, _DWebBrowserEvents_WindowSetResizableEvent e);
     public delegate void _DWebBrowserEvents_WindowSetTopEventHandler(object sender, _DWebBrowserEvents_WindowSetTopEvent e);
     public delegate void _DWebBrowserEvents_WindowSetWidthEventHandler(object sender, _DWebBrowserEvents_WindowSetWidthEvent e);
+
+    public class _DWebBrowserEvents_BeforeNavigate2Event
+    {
+        public object pDisp;
+        public string url;
+        public int flags;
+        public string targetFrameName;
+        public object postData;
+        public string headers;
+        public bool cancel;
+    }
+
+    public class _DWebBrowserEvents_CommandStateChangeEvent
+    {
+        public int command;
+        public bool enable;
+    }
+
+    public class _DWebBrowserEvents_DocumentCompleteEvent
+    {
+        public object pDisp;
+        public string url;
+    }
+
+    public class _DWebBrowserEvents_NavigateComplete2Event
+    {
+        public object pDisp;
+        public string url;
+    }
+
+    public class _DWebBrowserEvents_NavigateErrorEvent
+    {
+        public object pDisp;
+        public string url;
+        public string frame;
+        public int statusCode;
+        public bool cancel;
+    }
+
+    public class _DWebBrowserEvents_NewWindow2Event
+    {
+        public object ppDisp;
+        public bool cancel;
+    }
+
+    public class _DWebBrowserEvents_ProgressChangeEvent
+    {
+        public int progress;
+        public int progressMax;
+    }
+
+    public class _DWebBrowserEvents_PropertyChangeEvent
+    {
+        public string property;
+    }
+
+    public class _DWebBrowserEvents_SetSecureLockIconEvent
+    {
+        public int secureLockIcon;
+    }
+
+    public class _DWebBrowserEvents_StatusTextChangeEvent
+    {
+        public string text;
+    }
+
+    public class _DWebBrowserEvents_TitleChangeEvent
+    {
+        public string text;
+    }
+
+    public class _DWebBrowserEvents_WindowClosingEvent
+    {
+        public bool isChildWindow;
+        public bool cancel;
+    }
+
+    public class _DWebBrowserEvents_WindowSetHeightEvent
+    {
+        public int height;
+    }
+
+    public class _DWebBrowserEvents_WindowSetLeftEvent
+    {
+        public int left;
+    }
+
+    public class _DWebBrowserEvents_WindowSetResizableEvent
+    {
+        public bool resizable;
+    }
+
+    public class _DWebBrowserEvents_WindowSetTopEvent
+    {
+        public int top;
+    }
+
+    public class _DWebBrowserEvents_WindowSetWidthEvent
+    {
+        public int width;
+    }
 }
