@@ -1,5 +1,5 @@
 // Stand-in for the interop assembly of the field chooser control's type library, which can't be had
-// here: it holds only the event interface and the class id that the wrapper in part 001 uses.
+// here: it holds only the event interface and the class id that the field chooser wrapper uses.
 namespace XtremeReportControl
 {
     using System.Runtime.InteropServices;
