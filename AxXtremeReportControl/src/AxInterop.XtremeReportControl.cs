@@ -56,9 +56,8 @@ namespace AxXtremeReportControl
 
         public virtual void SelectionChanged()
         {
-            System.EventArgs e = new System.EventArgs();
             // The wrapper is the sender, so handlers see the control rather than this sink.
-            parent.RaiseOnSelectionChanged(parent, e);
+            parent.RaiseOnSelectionChanged(parent, new System.EventArgs());
         }
     }
 }
