@@ -8,7 +8,7 @@ namespace AxXtremeReportControl
     /// Windows Forms host of the field chooser control; the control's selection changes reach
     /// SelectionChanged through the event sink below.
     /// </summary>
-    public class AxFieldChooser : System.Windows.Forms.AxHost
+    public class AxFieldChooser : AxHost
     {
         private AxFieldChooserEventMulticaster eventMulticaster;
         private AxHost.ConnectionPointCookie cookie;
@@ -20,7 +20,7 @@ namespace AxXtremeReportControl
 
         public event EventHandler SelectionChanged;
 
-        internal void RaiseOnSelectionChanged(object sender, System.EventArgs e)
+        internal void RaiseOnSelectionChanged(object sender, EventArgs e)
         {
             if (this.SelectionChanged != null)
             {
